@@ -341,8 +341,7 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // A new object is made for every notification, so a handler that keeps one is never
             // affected by a later notification.
-            _DirectSREvents_warningEvent e = new _DirectSREvents_warningEvent(warning, details, message);
-            parent.RaiseOnwarning(parent, e);
+            parent.RaiseOnwarning(parent, new _DirectSREvents_warningEvent(warning, details, message));
         }
 
         /// <summary>
@@ -352,8 +351,7 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // The first value is stored in a field named warning, matching the warning event, so
             // handlers for both read the code the same way.
-            _DirectSREvents_ErrorEvent e = new _DirectSREvents_ErrorEvent(warning, details, message);
-            parent.RaiseOnError(parent, e);
+            parent.RaiseOnError(parent, new _DirectSREvents_ErrorEvent(warning, details, message));
         }
 
         /// <summary>
@@ -363,16 +361,14 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // beginhi and beginlo stay two separate ints exactly as the control sent them; nothing
             // here joins them into one value, so any handler that needs one must do so itself.
-            _DirectSREvents_VUMeterEvent e = new _DirectSREvents_VUMeterEvent(beginhi, beginlo, level);
-            parent.RaiseOnVUMeter(parent, e);
+            parent.RaiseOnVUMeter(parent, new _DirectSREvents_VUMeterEvent(beginhi, beginlo, level));
         }
         /// <summary>
         ///This routine's purpose is to translate the Interops UtteranceEnd event, into the C# event.
         ///</summary>
         public virtual void UtteranceEnd(int beginhi, int beginlo, int endhi, int endlo) 
         {
-            _DirectSREvents_UtteranceEndEvent e = new _DirectSREvents_UtteranceEndEvent(beginhi, beginlo, endhi, endlo);
-            parent.RaiseOnUtteranceEnd(parent, e);
+            parent.RaiseOnUtteranceEnd(parent, new _DirectSREvents_UtteranceEndEvent(beginhi, beginlo, endhi, endlo));
         }
 
         /// <summary>
@@ -380,8 +376,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void UtteranceBegin(int beginhi, int beginlo) 
         {
-            _DirectSREvents_UtteranceBeginEvent e = new _DirectSREvents_UtteranceBeginEvent(beginhi, beginlo);
-            parent.RaiseOnUtteranceBegin(parent, e);           
+            parent.RaiseOnUtteranceBegin(parent, new _DirectSREvents_UtteranceBeginEvent(beginhi, beginlo));
         }
 
         /// <summary>
@@ -389,8 +384,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void Sound(int beginhi, int beginlo, int endhi, int endlo) 
         {
-            _DirectSREvents_SoundEvent e = new _DirectSREvents_SoundEvent(beginhi, beginlo, endhi, endlo);
-            parent.RaiseOnSound(parent, e);          
+            parent.RaiseOnSound(parent, new _DirectSREvents_SoundEvent(beginhi, beginlo, endhi, endlo));
         }
 
         /// <summary>
@@ -398,8 +392,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void Interference(int beginhi, int beginlo, int endhi, int endlo,int type) 
         {
-            _DirectSREvents_InterferenceEvent e = new _DirectSREvents_InterferenceEvent(beginhi, beginlo, endhi, endlo, type); 
-            parent.RaiseOnInterference(parent, e);    
+            parent.RaiseOnInterference(parent, new _DirectSREvents_InterferenceEvent(beginhi, beginlo, endhi, endlo, type));
         }
 
         /// <summary>
@@ -407,8 +400,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void AttribChanged(int attribute) 
         {
-            _DirectSREvents_AttribChangedEvent e = new _DirectSREvents_AttribChangedEvent(attribute);
-            parent.RaiseOnAttribChanged(parent, e);     
+            parent.RaiseOnAttribChanged(parent, new _DirectSREvents_AttribChangedEvent(attribute));
         }
 
         /// <summary>
@@ -416,8 +408,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void UnArchive(int results) 
         {
-            _DirectSREvents_UnArchiveEvent e = new _DirectSREvents_UnArchiveEvent(results);
-            parent.RaiseOnUnArchive(parent, e);     
+            parent.RaiseOnUnArchive(parent, new _DirectSREvents_UnArchiveEvent(results));
         }
 
         /// <summary>
@@ -425,8 +416,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void Training(int train) 
         {
-            _DirectSREvents_TrainingEvent e = new _DirectSREvents_TrainingEvent(train);
-            parent.RaiseOnTraining(parent, e); 
+            parent.RaiseOnTraining(parent, new _DirectSREvents_TrainingEvent(train));
         }
 
         /// <summary>
@@ -434,10 +424,9 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void ReEvaluate(int results) 
         {
-            _DirectSREvents_ReEvaluateEvent e = new _DirectSREvents_ReEvaluateEvent(results);
             // The raising method used here ends in Event, unlike the other RaiseOn calls, so a
             // rename has to follow that exact name.
-            parent.RaiseOnReEvaluateEvent(parent, e);
+            parent.RaiseOnReEvaluateEvent(parent, new _DirectSREvents_ReEvaluateEvent(results));
         }
 
         /// <summary>
@@ -449,9 +438,8 @@ namespace AxACTIVELISTENPROJECTLib
             // Arguments are passed through in the same order the control supplies them, with no
             // check or conversion, so phrase reaches subscribers unchanged, including null or
             // empty.
-            _DirectSREvents_PhraseHypothesisEvent e = new _DirectSREvents_PhraseHypothesisEvent(flags, beginhi, 
-                                                      beginlo, endhi, endlo, phrase, results);
-            parent.RaiseOnPhraseHypothesis(parent, e); 
+            parent.RaiseOnPhraseHypothesis(parent, new _DirectSREvents_PhraseHypothesisEvent(flags, beginhi,
+                beginlo, endhi, endlo, phrase, results));
         }
 
         /// <summary>
@@ -461,8 +449,7 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // Paused carries no data from the control, so a plain EventArgs is raised rather than
             // a dedicated event-data class like the other notifications.
-            EventArgs e = new EventArgs();
-            parent.RaiseOnPaused(parent, e);
+            parent.RaiseOnPaused(parent, new EventArgs());
         }
 
         /// <summary>
@@ -470,8 +457,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void BookMark(int markID) 
         {
-            _DirectSREvents_BookMarkEvent e = new _DirectSREvents_BookMarkEvent(markID);
-            parent.RaiseOnBookMark(parent, e);
+            parent.RaiseOnBookMark(parent, new _DirectSREvents_BookMarkEvent(markID));
         }
 
         /// <summary>
@@ -481,8 +467,7 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // Unlike the other position-carrying events, this one names its pair hi and lo, and
             // the names are kept as they are.
-            _DirectSREvents_PhraseStartEvent e = new _DirectSREvents_PhraseStartEvent(hi, lo);
-            parent.RaiseOnPhraseStart(parent, e);
+            parent.RaiseOnPhraseStart(parent, new _DirectSREvents_PhraseStartEvent(hi, lo));
         }
 
         /// <summary>
@@ -493,9 +478,8 @@ namespace AxACTIVELISTENPROJECTLib
         {
             // Same pass-through as the hypothesis case, plus the parsed text; both strings are
             // stored as received with no trimming or null check.
-            _DirectSREvents_PhraseFinishEvent e = new _DirectSREvents_PhraseFinishEvent(flags, beginhi, beginlo, endhi, endlo,
-                                                      phrase, parsed, results);
-            parent.RaiseOnPhraseFinish(parent, e);
+            parent.RaiseOnPhraseFinish(parent, new _DirectSREvents_PhraseFinishEvent(flags, beginhi, beginlo, endhi, endlo,
+                phrase, parsed, results));
         }
 
         /// <summary>
@@ -503,8 +487,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void ClickOut(int x, int y) 
         {
-            _DirectSREvents_ClickOutEvent e = new _DirectSREvents_ClickOutEvent(x, y);
-            parent.RaiseOnClickOut(parent, e);
+            parent.RaiseOnClickOut(parent, new _DirectSREvents_ClickOutEvent(x, y));
         }
 
         /// <summary>
@@ -512,8 +495,7 @@ namespace AxACTIVELISTENPROJECTLib
         ///</summary>
         public virtual void ClickIn(int x, int y) 
         {
-            _DirectSREvents_ClickInEvent e = new _DirectSREvents_ClickInEvent(x, y);
-            parent.RaiseOnClickIn(parent, e);
+            parent.RaiseOnClickIn(parent, new _DirectSREvents_ClickInEvent(x, y));
         }
 
     }
