@@ -37,9 +37,8 @@ namespace AxACTIVELISTENPROJECTLib
         {
             Guid events = typeof(ACTIVELISTENPROJECTLib._DirectSREvents).GUID;
             IConnectionPoint connectionPoint;
-            int cookie;
             ((IConnectionPointContainer)ocx).FindConnectionPoint(ref events, out connectionPoint);
-            connectionPoint.Advise(new AxDirectSREventMulticaster(this), out cookie);
+            connectionPoint.Advise(new AxDirectSREventMulticaster(this), out _);
         }
 
         internal void RaiseOnwarning(object sender, _DirectSREvents_warningEvent e)
