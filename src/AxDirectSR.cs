@@ -36,8 +36,7 @@ namespace AxACTIVELISTENPROJECTLib
         public AxDirectSR(object ocx)
         {
             Guid events = typeof(ACTIVELISTENPROJECTLib._DirectSREvents).GUID;
-            IConnectionPoint connectionPoint;
-            ((IConnectionPointContainer)ocx).FindConnectionPoint(ref events, out connectionPoint);
+            ((IConnectionPointContainer)ocx).FindConnectionPoint(ref events, out IConnectionPoint connectionPoint);
             connectionPoint.Advise(new AxDirectSREventMulticaster(this), out _);
         }
 
