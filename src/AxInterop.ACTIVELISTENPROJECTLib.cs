@@ -204,7 +204,7 @@ namespace AxACTIVELISTENPROJECTLib
         public int results;
 
         public _DirectSREvents_PhraseHypothesisEvent(int flags, int beginhi, int beginlo, int endhi, int endlo, 
-                                                String phrase, int results)
+                                                string phrase, int results)
         {
             this.flags = flags;
             this.beginhi = beginhi;
@@ -262,7 +262,7 @@ namespace AxACTIVELISTENPROJECTLib
      
 
         public _DirectSREvents_PhraseFinishEvent(int flags, int beginhi, int beginlo, int endhi, int endlo, 
-                                              String phrase, String parsed, int results)
+                                              string phrase, string parsed, int results)
         {
             this.flags = flags;
             this.beginhi = beginhi;
