@@ -314,7 +314,6 @@ namespace AxACTIVELISTENPROJECTLib
     ///Class that will translate Interop events into the C# equivalent to send back to the subscriber that 
     ///the interops event is fired.
     ///</summary>
-    /// 
     public class AxDirectSREventMulticaster : ACTIVELISTENPROJECTLib._DirectSREvents
     {
         /// <summary>
